@@ -1,0 +1,122 @@
+using System.Collections.Generic;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using System.Text.Json.Nodes;
+using Google.GenAI.Types;
+
+namespace Google.GenAI
+{
+  /// <summary>
+  /// Used to specify JSON serialization behavior.
+  /// </summary>
+  [JsonSourceGenerationOptions(PropertyNamingPolicy = JsonKnownNamingPolicy.SnakeCaseLower,
+      DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull, WriteIndented = true)]
+
+  // Responses.
+  [JsonSerializable(typeof(GenerateContentResponse))]
+  [JsonSerializable(typeof(EmbedContentResponse))]
+  [JsonSerializable(typeof(GenerateImagesResponse))]
+  [JsonSerializable(typeof(EditImageResponse))]
+  [JsonSerializable(typeof(UpscaleImageResponse))]
+  [JsonSerializable(typeof(RecontextImageResponse))]
+  [JsonSerializable(typeof(SegmentImageResponse))]
+  [JsonSerializable(typeof(GenerateVideosResponse))]
+  [JsonSerializable(typeof(CountTokensResponse))]
+  [JsonSerializable(typeof(ComputeTokensResponse))]
+  [JsonSerializable(typeof(DeleteModelResponse))]
+  [JsonSerializable(typeof(ListModelsResponse))]
+  [JsonSerializable(typeof(CreateAuthTokenConfig))]
+  [JsonSerializable(typeof(AuthToken))]
+  [JsonSerializable(typeof(CancelTuningJobResponse))]
+  [JsonSerializable(typeof(ListFilesResponse))]
+  [JsonSerializable(typeof(CreateFileResponse))]
+  [JsonSerializable(typeof(RegisterFilesResponse))]
+  [JsonSerializable(typeof(DeleteResourceJob))]
+  [JsonSerializable(typeof(DeleteFileResponse))]
+  [JsonSerializable(typeof(ListTuningJobsResponse))]
+  [JsonSerializable(typeof(ListCachedContentsResponse))]
+  [JsonSerializable(typeof(ListBatchJobsResponse))]
+  [JsonSerializable(typeof(DeleteCachedContentResponse))]
+  [JsonSerializable(typeof(LiveServerMessage))]
+
+  // Request bodies.
+  [JsonSerializable(typeof(ComputeTokensParameters))]
+  [JsonSerializable(typeof(CountTokensParameters))]
+  [JsonSerializable(typeof(GenerateContentParameters))]
+  [JsonSerializable(typeof(EmbedContentParametersPrivate))]
+  [JsonSerializable(typeof(GenerateImagesParameters))]
+  [JsonSerializable(typeof(EditImageParameters))]
+  [JsonSerializable(typeof(UpscaleImageAPIParameters))]
+  [JsonSerializable(typeof(RecontextImageParameters))]
+  [JsonSerializable(typeof(SegmentImageParameters))]
+  [JsonSerializable(typeof(GenerateVideosParameters))]
+  [JsonSerializable(typeof(GetOperationParameters))]
+  [JsonSerializable(typeof(FetchPredictOperationParameters))]
+  [JsonSerializable(typeof(CancelTuningJobParameters))]
+  [JsonSerializable(typeof(GetTuningJobParameters))]
+  [JsonSerializable(typeof(CreateTuningJobParametersPrivate))]
+  [JsonSerializable(typeof(ListTuningJobsParameters))]
+  [JsonSerializable(typeof(CreateFileParameters))]
+  [JsonSerializable(typeof(GetFileParameters))]
+  [JsonSerializable(typeof(DeleteFileParameters))]
+  [JsonSerializable(typeof(ListFilesParameters))]
+  [JsonSerializable(typeof(InternalRegisterFilesParameters))]
+  [JsonSerializable(typeof(CreateCachedContentParameters))]
+  [JsonSerializable(typeof(GetCachedContentParameters))]
+  [JsonSerializable(typeof(UpdateCachedContentParameters))]
+  [JsonSerializable(typeof(DeleteCachedContentParameters))]
+  [JsonSerializable(typeof(ListCachedContentsParameters))]
+  [JsonSerializable(typeof(CancelBatchJobParameters))]
+  [JsonSerializable(typeof(CreateBatchJobParameters))]
+  [JsonSerializable(typeof(GetBatchJobParameters))]
+  [JsonSerializable(typeof(CreateEmbeddingsBatchJobParameters))]
+  [JsonSerializable(typeof(DeleteBatchJobParameters))]
+  [JsonSerializable(typeof(GetModelParameters))]
+  [JsonSerializable(typeof(UpdateModelParameters))]
+  [JsonSerializable(typeof(DeleteModelParameters))]
+  [JsonSerializable(typeof(ListModelsParameters))]
+  [JsonSerializable(typeof(LiveConnectParameters))]
+  [JsonSerializable(typeof(LiveSendClientContentParameters))]
+  [JsonSerializable(typeof(LiveSendRealtimeInputParameters))]
+  [JsonSerializable(typeof(LiveSendToolResponseParameters))]
+
+  // Base types.
+  [JsonSerializable(typeof(List<Content>))]
+  [JsonSerializable(typeof(List<Tool>))]
+  [JsonSerializable(typeof(Content))]
+  [JsonSerializable(typeof(Blob))]
+  [JsonSerializable(typeof(CachedContent))]
+  [JsonSerializable(typeof(Model))]
+  [JsonSerializable(typeof(Schema))]
+  [JsonSerializable(typeof(SpeechConfig))]
+  [JsonSerializable(typeof(Tool))]
+  [JsonSerializable(typeof(TuningJob))]
+  [JsonSerializable(typeof(TuningOperation))]
+  [JsonSerializable(typeof(GenerateVideosOperation))]
+  [JsonSerializable(typeof(BatchJob))]
+  [JsonSerializable(typeof(File))]
+  [JsonSerializable(typeof(LiveClientContent))]
+  [JsonSerializable(typeof(LiveClientRealtimeInput))]
+  [JsonSerializable(typeof(LiveClientToolResponse))]
+  [JsonSerializable(typeof(LiveConnectConfig))]
+  [JsonSerializable(typeof(LiveClientSetup))]
+  [JsonSerializable(typeof(LiveClientMessage))]
+  [JsonSerializable(typeof(LiveServerContent))]
+  [JsonSerializable(typeof(LiveServerGoAway))]
+  [JsonSerializable(typeof(LiveServerSessionResumptionUpdate))]
+  [JsonSerializable(typeof(LiveServerSetupComplete))]
+  [JsonSerializable(typeof(LiveServerToolCall))]
+  [JsonSerializable(typeof(LiveServerToolCallCancellation))]
+  [JsonSerializable(typeof(GenerationConfigThinkingConfig))]
+  [JsonSerializable(typeof(RealtimeInputConfig))]
+
+  // Base types used in dictionaries.
+  [JsonSerializable(typeof(string))]
+  [JsonSerializable(typeof(bool))]
+  [JsonSerializable(typeof(Dictionary<string, object>))]
+
+  [JsonSerializable(typeof(JsonNode))]
+  [JsonSerializable(typeof(JsonObject))]
+  [JsonSerializable(typeof(JsonArray))]
+  internal partial class GenAIJsonContext : JsonSerializerContext {}
+}
