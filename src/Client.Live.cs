@@ -10,12 +10,10 @@ using System.Runtime.CompilerServices;
 
 namespace Google.GenAI
 {
-  using Types = Google.GenAI.Types;
 
   // Every type the client passes to the serializer must be listed here. Otherwise, lookup through
   // this context finds no metadata for it. CamelCase and WhenWritingNull set the wire names and
   // omit nulls for all listed types unless a member overrides them.
-  [JsonSourceGenerationOptions(PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase, DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull, WriteIndented = true)]
   [JsonSerializable(typeof(Types.BatchJob))]
   [JsonSerializable(typeof(Types.Blob))]
   [JsonSerializable(typeof(Types.CachedContent))]

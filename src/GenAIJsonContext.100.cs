@@ -69,7 +69,7 @@ internal partial class GenAIJsonContext : JsonSerializerContext
         {
             // ExpandConverter lets a converter factory resolve to the concrete converter for this
             // type before the metadata is built.
-            JsonConverter converter = ExpandConverter(typeof(global::Google.GenAI.Types.InteractionStatus), new global::Google.GenAI.Types.InteractionStatusConverter(), options, isForTypeInfo: true);
+            JsonConverter converter = ExpandConverter(typeof(global::Google.GenAI.Types.InteractionStatus), new global::Google.GenAI.Types.InteractionStatusConverter(), options, validateCanConvert: true);
             jsonTypeInfo = JsonMetadataServices.CreateValueInfo<global::Google.GenAI.Types.InteractionStatus>(options, converter);
         }
         // Records this context as the source of the metadata, so nested lookups resolve against

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Collections.Concurrent;
 using System.Text.Json;
 using System.Text.Json.Nodes;
@@ -9,10 +10,6 @@ namespace Google.GenAI;
 // Settings shared by every type listed below: null properties are skipped, names are camel-case,
 // and output is indented. Changing them alters the wire format of every request and response body
 // built from this context.
-[JsonSourceGenerationOptions(
-    DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull,
-    PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase,
-    WriteIndented = true)]
 [JsonSerializable(typeof(Types.BatchJob))]
 [JsonSerializable(typeof(Types.Blob))]
 [JsonSerializable(typeof(Types.CachedContent))]

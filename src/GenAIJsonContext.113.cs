@@ -1,3 +1,4 @@
+using Type = System.Type;
 using System;
 using Google.GenAI.Types;
 using System.Text.Json.Nodes;

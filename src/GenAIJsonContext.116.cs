@@ -1,3 +1,4 @@
+using Type = System.Type;
 using Google.GenAI.Types;
 using System;
 using System.Text.Json;

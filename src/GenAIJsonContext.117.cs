@@ -105,11 +105,6 @@ namespace Google.GenAI
     [JsonSerializable(typeof(System.Text.Json.Nodes.JsonNode))]
     [JsonSerializable(typeof(System.Text.Json.Nodes.JsonObject))]
     [JsonSerializable(typeof(System.Text.Json.Nodes.JsonArray))]
-    [JsonSourceGenerationOptions(
-        PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase,
-        DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull,
-        WriteIndented = true
-    )]
     internal partial class GenAIJsonContext : JsonSerializerContext, IJsonTypeInfoResolver
     {
         private void LiveServerMessageSerializeHandler(System.Text.Json.Utf8JsonWriter writer, Google.GenAI.Types.LiveServerMessage value)

@@ -238,7 +238,7 @@ internal partial class GenAIJsonContext : JsonSerializerContext, IJsonTypeInfoRe
                 ObjectWithParameterizedConstructorCreator = null,
                 PropertyMetadataInitializer = _ => ModalityTokenCountPropInit(options),
                 ConstructorParameterMetadataInitializer = null,
-                ConstructorAttributeProviderFactory = () => typeof(ModalityTokenCount).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<global::System.Type>()),
+                ConstructorAttributeProviderFactory = () => typeof(ModalityTokenCount).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<global::System.Type>(), null),
                 SerializeHandler = ModalityTokenCountSerializeHandler
             };
 

@@ -8,10 +8,6 @@ using System.Text.Json.Serialization.Metadata;
 
 namespace Google.GenAI
 {
-    [JsonSourceGenerationOptions(
-      PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase,
-      DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull,
-      WriteIndented = true)]
     [JsonSerializable(typeof(BatchJob))]
     [JsonSerializable(typeof(Blob))]
     [JsonSerializable(typeof(CachedContent))]
@@ -110,7 +106,6 @@ namespace Google.GenAI
     [JsonSerializable(typeof(JsonNode))]
     [JsonSerializable(typeof(JsonObject))]
     [JsonSerializable(typeof(JsonArray))]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "10.0.14.23019")]
     internal partial class GenAIJsonContext
     : JsonSerializerContext, IJsonTypeInfoResolver
     {

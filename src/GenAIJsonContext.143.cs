@@ -7,11 +7,6 @@ using System.Text.Json.Serialization.Metadata;
 
 namespace Google.GenAI;
 
-[JsonSourceGenerationOptions(
-  PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase,
-  DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull,
-  WriteIndented = true
-  )]
 [JsonSerializable(typeof(Types.BatchJob))]
 [JsonSerializable(typeof(Types.Blob))]
 [JsonSerializable(typeof(Types.CachedContent))]
@@ -110,7 +105,6 @@ namespace Google.GenAI;
 [JsonSerializable(typeof(JsonNode))]
 [JsonSerializable(typeof(JsonObject))]
 [JsonSerializable(typeof(JsonArray))]
-[GeneratedCode("System.Text.Json.SourceGeneration", "10.0.14.23019")]
 internal partial class GenAIJsonContext : JsonSerializerContext
 {
     private static JsonPropertyInfo[] ReinforcementTuningHyperParametersPropInit(JsonSerializerOptions options)

@@ -9,10 +9,6 @@ namespace Google.GenAI
     /// <summary>
     /// JSON context for AOT-compatible serialization of GenAI request/response types.
     /// </summary>
-    [JsonSourceGenerationOptions(
-        PropertyNamingPolicy = JsonKnownNamingPolicy.SnakeCaseLower,
-        DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull,
-        WriteIndented = true)]
     [JsonSerializable(typeof(Types.BatchJob))]
     [JsonSerializable(typeof(Types.Blob))]
     [JsonSerializable(typeof(Types.CachedContent))]

@@ -13,7 +13,6 @@ using Google.GenAI.Serialization;
 namespace Google.GenAI
 {
 
-    [JsonSourceGenerationOptions(WriteIndented = true, DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull, PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase)]
     [JsonSerializable(typeof(BatchJob))]
     [JsonSerializable(typeof(Blob))]
     [JsonSerializable(typeof(CachedContent))]
@@ -118,7 +117,6 @@ namespace Google.GenAI
     [JsonSerializable(typeof(JsonNode))]
     [JsonSerializable(typeof(JsonObject))]
     [JsonSerializable(typeof(JsonArray))]
-    [GeneratedCode("System.Text.Json.SourceGeneration", "10.0.14.23019")]
     internal partial class GenAIJsonContext : JsonSerializerContext, IJsonTypeInfoResolver
     {
         private static JsonPropertyInfo[] SchemaPropInit(JsonSerializerOptions options)

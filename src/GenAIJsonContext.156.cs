@@ -8,7 +8,6 @@ using Google.GenAI.Types;
 
 namespace Google.GenAI
 {
-    [JsonSourceGenerationOptions(PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase, DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull, WriteIndented = true)]
     [JsonSerializable(typeof(BatchJob))]
     [JsonSerializable(typeof(Blob))]
     [JsonSerializable(typeof(CachedContent))]
@@ -107,7 +106,6 @@ namespace Google.GenAI
     [JsonSerializable(typeof(System.Text.Json.Nodes.JsonNode))]
     [JsonSerializable(typeof(System.Text.Json.Nodes.JsonObject))]
     [JsonSerializable(typeof(System.Text.Json.Nodes.JsonArray))]
-    [System.CodeDom.Compiler.GeneratedCode("System.Text.Json.SourceGeneration", "10.0.14.23019")]
     internal partial class GenAIJsonContext : JsonSerializerContext, IJsonTypeInfoResolver
     {
         public JsonTypeInfo<SegmentImageParameters> SegmentImageParameters
@@ -125,7 +123,7 @@ namespace Google.GenAI
                     ObjectWithParameterizedConstructorCreator = null,
                     PropertyMetadataInitializer = _ => SegmentImageParametersPropInit(options),
                     ConstructorParameterMetadataInitializer = null,
-                    ConstructorAttributeProviderFactory = static () => typeof(Types.SegmentImageParameters).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null),
+                    ConstructorAttributeProviderFactory = static () => typeof(Types.SegmentImageParameters).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null),
                     SerializeHandler = SegmentImageParametersSerializeHandler
                 };
 
@@ -156,7 +154,7 @@ namespace Google.GenAI
                 NumberHandling = null,
                 PropertyName = "Model",
                 JsonPropertyName = "model",
-                AttributeProviderFactory = static () => typeof(Types.SegmentImageParameters).GetProperty("Model", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(string), Type.EmptyTypes, null),
+                AttributeProviderFactory = static () => typeof(Types.SegmentImageParameters).GetProperty("Model", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(string), System.Type.EmptyTypes, null),
             };
 
             properties[0] = JsonMetadataServices.CreatePropertyInfo(options, info0);
@@ -176,7 +174,7 @@ namespace Google.GenAI
                 NumberHandling = null,
                 PropertyName = "Source",
                 JsonPropertyName = "source",
-                AttributeProviderFactory = static () => typeof(Types.SegmentImageParameters).GetProperty("Source", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(Types.SegmentImageSource), Type.EmptyTypes, null),
+                AttributeProviderFactory = static () => typeof(Types.SegmentImageParameters).GetProperty("Source", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(Types.SegmentImageSource), System.Type.EmptyTypes, null),
             };
 
             properties[1] = JsonMetadataServices.CreatePropertyInfo(options, info1);
@@ -196,7 +194,7 @@ namespace Google.GenAI
                 NumberHandling = null,
                 PropertyName = "Config",
                 JsonPropertyName = "config",
-                AttributeProviderFactory = static () => typeof(Types.SegmentImageParameters).GetProperty("Config", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(Types.SegmentImageConfig), Type.EmptyTypes, null),
+                AttributeProviderFactory = static () => typeof(Types.SegmentImageParameters).GetProperty("Config", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(Types.SegmentImageConfig), System.Type.EmptyTypes, null),
             };
 
             properties[2] = JsonMetadataServices.CreatePropertyInfo(options, info2);
@@ -249,7 +247,7 @@ namespace Google.GenAI
                     ObjectWithParameterizedConstructorCreator = null,
                     PropertyMetadataInitializer = _ => SegmentImageResponsePropInit(options),
                     ConstructorParameterMetadataInitializer = null,
-                    ConstructorAttributeProviderFactory = static () => typeof(Types.SegmentImageResponse).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null),
+                    ConstructorAttributeProviderFactory = static () => typeof(Types.SegmentImageResponse).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null),
                     SerializeHandler = SegmentImageResponseSerializeHandler
                 };
 
@@ -280,7 +278,7 @@ namespace Google.GenAI
                 NumberHandling = null,
                 PropertyName = "GeneratedMasks",
                 JsonPropertyName = "generatedMasks",
-                AttributeProviderFactory = static () => typeof(Types.SegmentImageResponse).GetProperty("GeneratedMasks", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(System.Collections.Generic.List<GeneratedImageMask>), Type.EmptyTypes, null),
+                AttributeProviderFactory = static () => typeof(Types.SegmentImageResponse).GetProperty("GeneratedMasks", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(System.Collections.Generic.List<GeneratedImageMask>), System.Type.EmptyTypes, null),
             };
 
             properties[0] = JsonMetadataServices.CreatePropertyInfo(options, info0);

@@ -93,7 +93,7 @@ internal partial class GenAIJsonContext : JsonSerializerContext
     {
       // The isNonNullableStructWithNullableConverter flag marks this as a non-nullable value type
       // whose converter may also have to cope with a JSON null token.
-      global::System.Text.Json.Serialization.JsonConverter customConverter = ExpandConverter(typeof(global::Google.GenAI.Types.TuningSpeed), new global::Google.GenAI.Types.TuningSpeedConverter(), options, isNonNullableStructWithNullableConverter: true);
+      global::System.Text.Json.Serialization.JsonConverter customConverter = ExpandConverter(typeof(global::Google.GenAI.Types.TuningSpeed), new global::Google.GenAI.Types.TuningSpeedConverter(), options, validateCanConvert: true);
 
       jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<global::Google.GenAI.Types.TuningSpeed>(options, customConverter);
     }
@@ -142,7 +142,7 @@ internal partial class GenAIJsonContext : JsonSerializerContext
   {
     if (!TryGetTypeInfoForRuntimeCustomConverter<global::Google.GenAI.Types.TuningTask>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Google.GenAI.Types.TuningTask> jsonTypeInfo))
     {
-      global::System.Text.Json.Serialization.JsonConverter customConverter = ExpandConverter(typeof(global::Google.GenAI.Types.TuningTask), new global::Google.GenAI.Types.TuningTaskConverter(), options, isNonNullableStructWithNullableConverter: true);
+      global::System.Text.Json.Serialization.JsonConverter customConverter = ExpandConverter(typeof(global::Google.GenAI.Types.TuningTask), new global::Google.GenAI.Types.TuningTaskConverter(), options, validateCanConvert: true);
 
       jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<global::Google.GenAI.Types.TuningTask>(options, customConverter);
     }
@@ -300,7 +300,7 @@ internal partial class GenAIJsonContext : JsonSerializerContext
     {
       // Same pattern as TuningSpeed: the enum-like value is read and written only through its own
       // converter, unless the options supply one at run time.
-      global::System.Text.Json.Serialization.JsonConverter customConverter = ExpandConverter(typeof(global::Google.GenAI.Types.TurnCompleteReason), new global::Google.GenAI.Types.TurnCompleteReasonConverter(), options, isNonNullableStructWithNullableConverter: true);
+      global::System.Text.Json.Serialization.JsonConverter customConverter = ExpandConverter(typeof(global::Google.GenAI.Types.TurnCompleteReason), new global::Google.GenAI.Types.TurnCompleteReasonConverter(), options, validateCanConvert: true);
 
       jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<global::Google.GenAI.Types.TurnCompleteReason>(options, customConverter);
     }

@@ -126,7 +126,7 @@ internal partial class GenAIJsonContext : JsonSerializerContext
 			// validateCustomConverter makes ExpandConverter check that the converter really
 			// handles VadSignalType, so a mismatch throws here instead of failing during a later
 			// write.
-			JsonConverter converter = ExpandConverter(typeof(Google.GenAI.Types.VadSignalType), new Google.GenAI.Types.VadSignalTypeConverter(), options, validateCustomConverter: true);
+			JsonConverter converter = ExpandConverter(typeof(Google.GenAI.Types.VadSignalType), new Google.GenAI.Types.VadSignalTypeConverter(), options, validateCanConvert: true);
 			jsonTypeInfo = JsonMetadataServices.CreateValueInfo<Google.GenAI.Types.VadSignalType>(options, converter);
 		}
 

@@ -15,11 +15,6 @@ namespace Google.GenAI
   // WhenWritingNull leaves out only null values: empty strings, empty lists and zero numbers are
   // still written. Reading is not affected by either option. The primitive, dictionary and
   // JsonNode entries let untyped or partly typed payloads go through the same context.
-  [JsonSourceGenerationOptions(
-    WriteIndented = true,
-    PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase,
-    DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull
-  )]
   [JsonSerializable(typeof(Blob))]
   [JsonSerializable(typeof(BatchJob))]
   [JsonSerializable(typeof(CachedContent))]
@@ -122,6 +117,6 @@ namespace Google.GenAI
   {
     // The fully qualified name is needed because "using System;" puts System.Type in scope beside
     // Google.GenAI.Types.Type, so a bare "Type" would be ambiguous and fail to compile.
-    public JsonTypeInfo<Google.GenAI.Types.Type> Type { get; }
+    public JsonTypeInfo<Google.GenAI.Types.Type> Type => _Type ??= (JsonTypeInfo<Google.GenAI.Types.Type>)Options.GetTypeInfo(typeof(Google.GenAI.Types.Type));
   }
 }

@@ -5,7 +5,6 @@ using System.Text.Json.Serialization;
 using System.Text.Json.Serialization.Metadata;
 namespace Google.GenAI
 {
-    [JsonSourceGenerationOptions(PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase, DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull, WriteIndented = true)]
     [JsonSerializable(typeof(Google.GenAI.Types.BatchJob))]
     [JsonSerializable(typeof(Google.GenAI.Types.Blob))]
     [JsonSerializable(typeof(Google.GenAI.Types.CachedContent))]
@@ -106,7 +105,6 @@ namespace Google.GenAI
     [JsonSerializable(typeof(System.Text.Json.Nodes.JsonObject))]
     [JsonSerializable(typeof(System.Text.Json.Nodes.JsonArray))]
     // END simple-types
-    [System.CodeDom.Compiler.GeneratedCode("System.Text.Json.SourceGeneration", "10.0.14.23019")]
     internal partial class GenAIJsonContext : JsonSerializerContext, IJsonTypeInfoResolver
     {
         /// <inheritdoc />

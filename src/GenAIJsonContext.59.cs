@@ -12,7 +12,6 @@ using global::System.Text.Encodings.Web;
 using global::System.Text.Json;
 using global::System.Text.Json.Nodes;
 using global::System.Text.Json.Serialization;
-using global::System.Text.Json.Serialization.Converters;
 using global::System.Text.Json.Serialization.Metadata;
 using Google.GenAI.Types;
 
@@ -123,7 +122,7 @@ namespace Google.GenAI
         {
             if (!TryGetTypeInfoForRuntimeCustomConverter<global::Google.GenAI.Types.FunctionCallingConfigMode>(options, out JsonTypeInfo<global::Google.GenAI.Types.FunctionCallingConfigMode> jsonTypeInfo))
             {
-                JsonConverter converter = ExpandConverter(typeof(global::Google.GenAI.Types.FunctionCallingConfigMode), new global::Google.GenAI.Types.FunctionCallingConfigModeConverter(), options, isNonNullableStruct: true);
+                JsonConverter converter = ExpandConverter(typeof(global::Google.GenAI.Types.FunctionCallingConfigMode), new global::Google.GenAI.Types.FunctionCallingConfigModeConverter(), options, validateCanConvert: true);
                 jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<global::Google.GenAI.Types.FunctionCallingConfigMode>(options, converter);
             }
 

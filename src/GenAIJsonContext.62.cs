@@ -112,8 +112,6 @@ namespace Google.GenAI
     [JsonSerializable(typeof(global::System.Text.Json.Nodes.JsonNode))]
     [JsonSerializable(typeof(global::System.Text.Json.Nodes.JsonObject))]
     [JsonSerializable(typeof(global::System.Text.Json.Nodes.JsonArray))]
-    [JsonSourceGenerationOptions(WriteIndented = true, PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase, DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull)]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "10.0.14.23019")]
     internal partial class GenAIJsonContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
 

@@ -13,18 +13,11 @@ namespace Google.GenAI
     using global::System.Runtime.CompilerServices;
     using global::System.Text.Json;
     using global::System.Text.Json.Serialization;
-    using global::System.Text.Json.Serialization.Converters;
     using global::System.Text.Json.Serialization.Metadata;
     using T = global::Google.GenAI.Types;
     // WhenWritingNull applies to every property by default, and WriteIndented gives multi-line
     // output. Each type listed below gets generated metadata; a type reached at runtime but not
     // listed fails to resolve through this context.
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "10.0.14.23019")]
-    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(
-        JsonSerializerDefaults.General,
-        PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase,
-        DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull,
-        WriteIndented = true)]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(T.BatchJob))]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(T.Blob))]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(T.CachedContent))]

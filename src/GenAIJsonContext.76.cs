@@ -152,51 +152,51 @@ internal partial class GenAIJsonContext : JsonSerializerContext, IJsonTypeInfoRe
             IsProperty = true,
             IsPublic = true,
             IsVirtual = false,
-            DeclaringType = typeof(global::Google.GenAI.Types.ThinkingConfig),
+            DeclaringType = typeof(global::Google.GenAI.Types.GenerationConfigThinkingConfig),
             Converter = null,
-            Getter = static obj => ((global::Google.GenAI.Types.ThinkingConfig)obj).IncludeThoughts,
-            Setter = static (obj, value) => ((global::Google.GenAI.Types.ThinkingConfig)obj).IncludeThoughts = value!,
+            Getter = static obj => ((global::Google.GenAI.Types.GenerationConfigThinkingConfig)obj).IncludeThoughts,
+            Setter = static (obj, value) => ((global::Google.GenAI.Types.GenerationConfigThinkingConfig)obj).IncludeThoughts = value!,
             IgnoreCondition = JsonIgnoreCondition.WhenWritingNull,
             HasJsonInclude = false,
             IsExtensionData = false,
             NumberHandling = null,
             PropertyName = "IncludeThoughts",
             JsonPropertyName = "includeThoughts",
-            AttributeProviderFactory = static () => typeof(global::Google.GenAI.Types.ThinkingConfig).GetProperty("IncludeThoughts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(bool?), global::System.Type.EmptyTypes, null)
+            AttributeProviderFactory = static () => typeof(global::Google.GenAI.Types.GenerationConfigThinkingConfig).GetProperty("IncludeThoughts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(bool?), global::System.Type.EmptyTypes, null)
         };
         var info1 = new JsonPropertyInfoValues<int?>
         {
             IsProperty = true,
             IsPublic = true,
             IsVirtual = false,
-            DeclaringType = typeof(global::Google.GenAI.Types.ThinkingConfig),
+            DeclaringType = typeof(global::Google.GenAI.Types.GenerationConfigThinkingConfig),
             Converter = null,
-            Getter = static obj => ((global::Google.GenAI.Types.ThinkingConfig)obj).ThinkingBudget,
-            Setter = static (obj, value) => ((global::Google.GenAI.Types.ThinkingConfig)obj).ThinkingBudget = value!,
+            Getter = static obj => ((global::Google.GenAI.Types.GenerationConfigThinkingConfig)obj).ThinkingBudget,
+            Setter = static (obj, value) => ((global::Google.GenAI.Types.GenerationConfigThinkingConfig)obj).ThinkingBudget = value!,
             IgnoreCondition = JsonIgnoreCondition.WhenWritingNull,
             HasJsonInclude = false,
             IsExtensionData = false,
             NumberHandling = null,
             PropertyName = "ThinkingBudget",
             JsonPropertyName = "thinkingBudget",
-            AttributeProviderFactory = static () => typeof(global::Google.GenAI.Types.ThinkingConfig).GetProperty("ThinkingBudget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(int?), global::System.Type.EmptyTypes, null)
+            AttributeProviderFactory = static () => typeof(global::Google.GenAI.Types.GenerationConfigThinkingConfig).GetProperty("ThinkingBudget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(int?), global::System.Type.EmptyTypes, null)
         };
         var info2 = new JsonPropertyInfoValues<global::Google.GenAI.Types.ThinkingLevel?>
         {
             IsProperty = true,
             IsPublic = true,
             IsVirtual = false,
-            DeclaringType = typeof(global::Google.GenAI.Types.ThinkingConfig),
+            DeclaringType = typeof(global::Google.GenAI.Types.GenerationConfigThinkingConfig),
             Converter = null,
-            Getter = static obj => ((global::Google.GenAI.Types.ThinkingConfig)obj).ThinkingLevel,
-            Setter = static (obj, value) => ((global::Google.GenAI.Types.ThinkingConfig)obj).ThinkingLevel = value!,
+            Getter = static obj => ((global::Google.GenAI.Types.GenerationConfigThinkingConfig)obj).ThinkingLevel,
+            Setter = static (obj, value) => ((global::Google.GenAI.Types.GenerationConfigThinkingConfig)obj).ThinkingLevel = value!,
             IgnoreCondition = JsonIgnoreCondition.WhenWritingNull,
             HasJsonInclude = false,
             IsExtensionData = false,
             NumberHandling = null,
             PropertyName = "ThinkingLevel",
             JsonPropertyName = "thinkingLevel",
-            AttributeProviderFactory = static () => typeof(global::Google.GenAI.Types.ThinkingConfig).GetProperty("ThinkingLevel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Google.GenAI.Types.ThinkingLevel?), global::System.Type.EmptyTypes, null)
+            AttributeProviderFactory = static () => typeof(global::Google.GenAI.Types.GenerationConfigThinkingConfig).GetProperty("ThinkingLevel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Google.GenAI.Types.ThinkingLevel?), global::System.Type.EmptyTypes, null)
         };
 
         // The array order here is the order in which properties are exposed to the metadata-based

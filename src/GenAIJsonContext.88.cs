@@ -1,3 +1,4 @@
+using System;
 using Google.GenAI;
 using Google.GenAI.Types;
 using System.Collections.Generic;

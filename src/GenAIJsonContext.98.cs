@@ -10,10 +10,6 @@ namespace Google.GenAI
     // These options apply to every type listed below: output is indented, properties holding null
     // are left out, and property names are written in camelCase, so AspectRatio becomes
     // "aspectRatio".
-    [System.Text.Json.Serialization.JsonSourceGenerationOptions(
-        WriteIndented = true,
-        DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull,
-        PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase)]
     [JsonSerializable(typeof(Types.BatchJob))]
     [JsonSerializable(typeof(Types.Blob))]
     [JsonSerializable(typeof(Types.CachedContent))]
@@ -332,10 +328,10 @@ namespace Google.GenAI
                 // ExpandConverter lets a converter factory, if one is supplied, produce the
                 // concrete converter for this type.
                 System.Text.Json.Serialization.JsonConverter<global::Google.GenAI.Types.ImageSize> converter = (global::System.Text.Json.Serialization.JsonConverter<global::Google.GenAI.Types.ImageSize>)ExpandConverter(
-                    typeToConvert: typeof(global::Google.GenAI.Types.ImageSize),
+                    type: typeof(global::Google.GenAI.Types.ImageSize),
                     converter: new global::Google.GenAI.Types.ImageSizeConverter(),
                     options,
-                    isNonNullableUnderlyingReferenceTypeConverter: true);
+                    validateCanConvert: true);
 
                 // ImageSize is treated as a single value rather than an object with properties, so
                 // it has no property metadata.

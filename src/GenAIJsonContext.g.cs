@@ -90,7 +90,7 @@ namespace Google.GenAI
         {
             if (!TryGetTypeInfoForRuntimeCustomConverter<global::Google.GenAI.Types.AudioTranscriptionConfigMode>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Google.GenAI.Types.AudioTranscriptionConfigMode> jsonTypeInfo))
             {
-                global::System.Text.Json.Serialization.JsonConverter converter = ExpandConverter(typeof(global::Google.GenAI.Types.AudioTranscriptionConfigMode), new global::Google.GenAI.Types.AudioTranscriptionConfigModeConverter(), options, isForTypeInfo: true);
+                global::System.Text.Json.Serialization.JsonConverter converter = ExpandConverter(typeof(global::Google.GenAI.Types.AudioTranscriptionConfigMode), new global::Google.GenAI.Types.AudioTranscriptionConfigModeConverter(), options, validateCanConvert: true);
                 jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<global::Google.GenAI.Types.AudioTranscriptionConfigMode>(options, converter);
             }
 

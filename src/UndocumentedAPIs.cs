@@ -30,8 +30,7 @@ namespace Google.GenAI {
         /// <param name="tuningJobId">ID of the tuning job to retrieve.</param>
         public async Task<Types.TuningJob> GetTuningJobAsync(
             string tuningJobId) {
-            // The ID is passed as Name unchanged; the overload below needs it to contain at least
-            // three slashes.
+            // The ID is passed as Name unchanged.
             return await GetTuningJobAsync(new Types.GetTuningJobParameters() { Name = tuningJobId });
         }
 
@@ -41,13 +40,12 @@ namespace Google.GenAI {
         /// </summary>
         public async Task<Types.TuningJob> GetTuningJobAsync(
             Types.GetTuningJobParameters parameters) {
-            // Split('/', 4)[3] keeps everything after the third slash, so "a/b/c/d/e" becomes
-            // "d/e". A name with fewer than three slashes throws IndexOutOfRangeException, and a
-            // null name throws before any request is sent.
+            // The name is the job's resource path, such as tunedModels/x or
+            // projects/p/locations/l/tuningJobs/1, and is requested as it is.
             return await client.RequestAsync<
                 Types.TuningJob, Types.GetTuningJobParameters>(
                 HttpMethod.Get,
-                parameters.Name.Split('/', 4)[3],
+                parameters.Name,
                 parameters,
                 tuning.converters.ToTuningJob.ConvertGetParametersToMldev,
                 tuning.converters.ToTuningJob.ConvertFromMldev,
@@ -83,7 +81,7 @@ namespace Google.GenAI {
             return await client.RequestAsync<
                 Types.CancelTuningJobResponse, Types.CancelTuningJobParameters>(
                 HttpMethod.Post,
-                $"{parameters.Name!.Split('/', 4)[3]}:cancel",
+                $"{parameters.Name}:cancel",
                 parameters,
                 tuning.converters.ToCancelTuningJob.ConvertToMlDev,
                 tuning.converters.FromCancelTuningJobResponse.ConvertToPublic,

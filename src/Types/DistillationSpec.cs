@@ -50,11 +50,6 @@ namespace Google.GenAI {
   using System.Text.Json.Serialization;
   using System.Text.Json.Nodes;
 
-  [JsonSourceGenerationOptions(
-      DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull,
-      PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase,
-      WriteIndented = true
-  )]
   [JsonSerializable(typeof(BatchJob))]
   [JsonSerializable(typeof(Blob))]
   [JsonSerializable(typeof(CachedContent))]

@@ -14,7 +14,7 @@ namespace Google.GenAI.Types {
     /// back to END_SENSITIVITY_UNSPECIFIED.
     /// </summary>
     public override EndSensitivity Read(
-        ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options) {
+        ref Utf8JsonReader reader, System.Type typeToConvert, JsonSerializerOptions options) {
       switch (reader.GetString()) {
         case "END_SENSITIVITY_UNSPECIFIED":
           return EndSensitivity.END_SENSITIVITY_UNSPECIFIED;

@@ -24,6 +24,6 @@ namespace Google.GenAI.Types {
 
   public partial class TuningJob : ListResponse<TuningJob> {
   }
-  public partial class ListTuningJobs : ListResponse<TuningJob> {
+  public partial class ListTuningJobsResponse : ListResponse<TuningJob> {
   }
 }

@@ -18,7 +18,7 @@ namespace Google.GenAI.Types {
         /// <summary>
     /// Optional. Custom configurations for the ParallelAiSearch.
     /// </summary>
-        public Dictionary<string, dynamic>? CustomConfigs { get; set; }
+        public Dictionary<string, object>? CustomConfigs { get; set; }
 
     /// <summary>
     /// Optional. Enable data retention on the Parallel side.

@@ -1,0 +1,7 @@
+namespace Google.GenAI {
+  /// <summary>
+  /// Factory helpers imported with <c>using static</c> by the model types.
+  /// </summary>
+  public static class Factories {
+  }
+}

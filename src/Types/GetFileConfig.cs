@@ -1,0 +1,9 @@
+using System.Text.Json.Serialization;
+
+namespace Google.GenAI.Types {
+  public partial class GetFileConfig {
+    [JsonPropertyName("httpOptions")]
+    [JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
+    public HttpOptions? HttpOptions { get; set; }
+  }
+}

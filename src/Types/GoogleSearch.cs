@@ -1,0 +1,6 @@
+using System.Text.Json.Serialization;
+
+namespace Google.GenAI.Types {
+  public partial class GoogleSearch {
+  }
+}

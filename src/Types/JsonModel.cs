@@ -1,0 +1,7 @@
+namespace Google.GenAI.Types {
+  /// <summary>
+  /// Base of the SDK's model types.
+  /// </summary>
+  public abstract class JsonModel {
+  }
+}
