@@ -10,8 +10,6 @@ namespace Google.GenAI
 {
     internal partial class GenAIJsonContext
     {
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Google.GenAI.Types.EmbeddingsBatchJobSource>? _EmbeddingsBatchJobSource;
-
         private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] EmbeddingsBatchJobSourcePropInit(global::System.Text.Json.JsonSerializerOptions options)
         {
             var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[0];

@@ -10,8 +10,6 @@ namespace Google.GenAI
 {
     internal partial class GenAIJsonContext
     {
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Google.GenAI.Types.TurnCoverage>? _TurnCoverage;
-
         private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Google.GenAI.Types.TurnCoverage> Create_TurnCoverage(global::System.Text.Json.JsonSerializerOptions options)
         {
             if (!TryGetTypeInfoForRuntimeCustomConverter<global::Google.GenAI.Types.TurnCoverage>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Google.GenAI.Types.TurnCoverage> jsonTypeInfo))
