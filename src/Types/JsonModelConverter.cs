@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Text.Json.Serialization.Metadata;
@@ -12,13 +13,16 @@ namespace Google.GenAI.Types {
   /// through the options as usual.
   /// </summary>
   public class JsonModelConverter<T> : JsonConverter<T> where T : new() {
+    // Built once per options instead of by reflection on every read and write.
+    private static readonly ConditionalWeakTable<JsonSerializerOptions, JsonTypeInfo<T>> ObjectInfos = new();
+
     public override T Read(
         ref Utf8JsonReader reader, System.Type typeToConvert, JsonSerializerOptions options) {
-      return JsonSerializer.Deserialize(ref reader, ObjectInfo(options));
+      return JsonSerializer.Deserialize(ref reader, ObjectInfos.GetValue(options, ObjectInfo));
     }
 
     public override void Write(Utf8JsonWriter writer, T value, JsonSerializerOptions options) {
-      JsonSerializer.Serialize(writer, value, ObjectInfo(options));
+      JsonSerializer.Serialize(writer, value, ObjectInfos.GetValue(options, ObjectInfo));
     }
 
     private static JsonTypeInfo<T> ObjectInfo(JsonSerializerOptions options) {
