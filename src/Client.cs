@@ -4,8 +4,8 @@ using Google.GenAI.Types;
 
 namespace Google.GenAI {
   /// <summary>
-  /// The SDK's start: a client of the Gemini Developer API (with an API key) or of Vertex AI
-  /// (with a project and location), at the address <see cref="HttpOptions.BaseUrl"/> gives.
+  /// The SDK's start: a client of the API-key backend or of the project-and-location backend,
+  /// at the address <see cref="HttpOptions.BaseUrl"/> gives.
   /// </summary>
   public class Client {
     private readonly ApiClient apiClient;

@@ -91,8 +91,7 @@ internal partial class GenAIJsonContext : JsonSerializerContext
     // below is used only when none is found, so a user override replaces this whole contract.
     if (!TryGetTypeInfoForRuntimeCustomConverter<global::Google.GenAI.Types.TuningSpeed>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Google.GenAI.Types.TuningSpeed> jsonTypeInfo))
     {
-      // The isNonNullableStructWithNullableConverter flag marks this as a non-nullable value type
-      // whose converter may also have to cope with a JSON null token.
+      // validateCanConvert makes ExpandConverter check that the converter handles TuningSpeed.
       global::System.Text.Json.Serialization.JsonConverter customConverter = ExpandConverter(typeof(global::Google.GenAI.Types.TuningSpeed), new global::Google.GenAI.Types.TuningSpeedConverter(), options, validateCanConvert: true);
 
       jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<global::Google.GenAI.Types.TuningSpeed>(options, customConverter);

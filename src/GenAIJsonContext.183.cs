@@ -123,7 +123,7 @@ internal partial class GenAIJsonContext : JsonSerializerContext
 		// the custom VadSignalTypeConverter is only used when no such override exists.
 		if (!TryGetTypeInfoForRuntimeCustomConverter<Google.GenAI.Types.VadSignalType>(options, out JsonTypeInfo<Google.GenAI.Types.VadSignalType> jsonTypeInfo))
 		{
-			// validateCustomConverter makes ExpandConverter check that the converter really
+			// validateCanConvert makes ExpandConverter check that the converter really
 			// handles VadSignalType, so a mismatch throws here instead of failing during a later
 			// write.
 			JsonConverter converter = ExpandConverter(typeof(Google.GenAI.Types.VadSignalType), new Google.GenAI.Types.VadSignalTypeConverter(), options, validateCanConvert: true);
