@@ -109,7 +109,7 @@ namespace Google.GenAI
     [JsonSerializable(typeof(UpdateModelParameters))]
     [JsonSerializable(typeof(UpscaleImageAPIParameters))]
     [JsonSerializable(typeof(UpscaleImageResponse))]
-    [JsonSerializable(typeof(File))]
+    [JsonSerializable(typeof(Google.GenAI.Types.File))]
     [JsonSerializable(typeof(List<Content>))]
     [JsonSerializable(typeof(List<Tool>))]
     // Ephemeral Tokens (Constrained API) Types
