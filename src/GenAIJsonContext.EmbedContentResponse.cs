@@ -7,7 +7,7 @@ using System.Text.Json.Serialization;
 using System.Text.Json.Serialization.Metadata;
 using System.Net.Http;
 using System.Net.Http.Json;
-using R = Google.GenAI.Types;
+using Types = Google.GenAI.Types;
 using System.Runtime.CompilerServices;
 using Microsoft.Extensions.AI;
 
@@ -28,7 +28,7 @@ namespace Google.GenAI {
             var properties = new JsonPropertyInfo[5];
             // Every property uses WhenWritingNull, so unset members are omitted from requests and
             // missing members simply stay null when reading.
-            var info0 = new JsonPropertyInfoValues<R.HttpResponse> {
+            var info0 = new JsonPropertyInfoValues<Types.HttpResponse> {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
@@ -42,30 +42,30 @@ namespace Google.GenAI {
                 NumberHandling = default,
                 PropertyName = "SdkHttpResponse",
                 JsonPropertyName = "sdkHttpResponse",
-                AttributeProviderFactory = static () => typeof(Google.GenAI.Types.EmbedContentResponse).GetProperty("SdkHttpResponse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(R.HttpResponse), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(Google.GenAI.Types.EmbedContentResponse).GetProperty("SdkHttpResponse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(Types.HttpResponse), global::System.Array.Empty<global::System.Type>(), null),
             };
             // CreatePropertyInfo binds the descriptor to these options; the Getter and Setter
             // lambdas avoid reflection at run time, and AttributeProviderFactory is only consulted
             // when attributes are requested.
             properties[0] = JsonMetadataServices.CreatePropertyInfo(options, info0);
-            var info1 = new JsonPropertyInfoValues<System.Collections.Generic.List<R.ContentEmbedding>> {
+            var info1 = new JsonPropertyInfoValues<System.Collections.Generic.List<Types.ContentEmbedding>> {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
                 DeclaringType = typeof(Google.GenAI.Types.EmbedContentResponse),
                 Converter = default,
                 Getter = static obj => ((Google.GenAI.Types.EmbedContentResponse)obj).Embeddings,
-                Setter = static (obj, value) => ((Google.GenAI.Types.EmbedContentResponse)obj).Embeddings = (System.Collections.Generic.List<R.ContentEmbedding>?)value,
+                Setter = static (obj, value) => ((Google.GenAI.Types.EmbedContentResponse)obj).Embeddings = (System.Collections.Generic.List<Types.ContentEmbedding>?)value,
                 IgnoreCondition = JsonIgnoreCondition.WhenWritingNull,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
                 PropertyName = "Embeddings",
                 JsonPropertyName = "embeddings",
-                AttributeProviderFactory = static () => typeof(Google.GenAI.Types.EmbedContentResponse).GetProperty("Embeddings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(System.Collections.Generic.List<R.ContentEmbedding>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(Google.GenAI.Types.EmbedContentResponse).GetProperty("Embeddings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(System.Collections.Generic.List<Types.ContentEmbedding>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[1] = JsonMetadataServices.CreatePropertyInfo(options, info1);
-            var info2 = new JsonPropertyInfoValues<R.EmbedContentMetadata> {
+            var info2 = new JsonPropertyInfoValues<Types.EmbedContentMetadata> {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
@@ -79,7 +79,7 @@ namespace Google.GenAI {
                 NumberHandling = default,
                 PropertyName = "Metadata",
                 JsonPropertyName = "metadata",
-                AttributeProviderFactory = static () => typeof(Google.GenAI.Types.EmbedContentResponse).GetProperty("Metadata", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(R.EmbedContentMetadata), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(Google.GenAI.Types.EmbedContentResponse).GetProperty("Metadata", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(Types.EmbedContentMetadata), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[2] = JsonMetadataServices.CreatePropertyInfo(options, info2);
             var info3 = new JsonPropertyInfoValues<bool?> {
@@ -99,7 +99,7 @@ namespace Google.GenAI {
                 AttributeProviderFactory = static () => typeof(Google.GenAI.Types.EmbedContentResponse).GetProperty("Truncated", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(bool?), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[3] = JsonMetadataServices.CreatePropertyInfo(options, info3);
-            var info4 = new JsonPropertyInfoValues<R.UsageMetadata> {
+            var info4 = new JsonPropertyInfoValues<Types.UsageMetadata> {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
@@ -113,7 +113,7 @@ namespace Google.GenAI {
                 NumberHandling = default,
                 PropertyName = "UsageMetadata",
                 JsonPropertyName = "usageMetadata",
-                AttributeProviderFactory = static () => typeof(Google.GenAI.Types.EmbedContentResponse).GetProperty("UsageMetadata", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(R.UsageMetadata), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(Google.GenAI.Types.EmbedContentResponse).GetProperty("UsageMetadata", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(Types.UsageMetadata), global::System.Array.Empty<global::System.Type>(), null),
             };
             // The array length of 5 must match the number of slots filled; an unfilled slot would
             // be null.

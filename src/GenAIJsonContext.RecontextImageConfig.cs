@@ -1,6 +1,6 @@
-using ff = Google.GenAI.Types;
+using Types = Google.GenAI.Types;
 using Json = System.Text.Json;
-using Utf8Json = System.Text.Json.Utf8JsonWriter;
+using Utf8JsonWriter = System.Text.Json.Utf8JsonWriter;
 
 namespace Google.GenAI;
 
@@ -9,7 +9,7 @@ internal partial class GenAIJsonContext : Json.Serialization.JsonSerializerConte
     /// Writes a RealtimeInputConfig as a JSON object, or as JSON null when the value is null. Unset
     /// members are left out rather than written as null, so the object can be empty.
     /// </summary>
-    void RealtimeInputConfigSerializeHandler(Utf8Json writer, ff::RealtimeInputConfig? value) {
+    void RealtimeInputConfigSerializeHandler(Utf8JsonWriter writer, Types::RealtimeInputConfig? value) {
         if (value == null) {
             writer.WriteNullValue();
             return;
@@ -19,13 +19,13 @@ internal partial class GenAIJsonContext : Json.Serialization.JsonSerializerConte
 
         // A null detection setting is skipped; otherwise it goes through its own handler instead
         // of the general serializer.
-        ff::AutomaticActivityDetection? propertyValue = value.AutomaticActivityDetection;
+        Types::AutomaticActivityDetection? propertyValue = value.AutomaticActivityDetection;
         if (propertyValue != null) {
             writer.WritePropertyName(PropName_automaticActivityDetection);
             AutomaticActivityDetectionSerializeHandler(writer, propertyValue);
         }
 
-        ff::ActivityHandling? propertyValue1 = value.ActivityHandling;
+        Types::ActivityHandling? propertyValue1 = value.ActivityHandling;
         if (propertyValue1.HasValue) {
             writer.WritePropertyName(PropName_activityHandling);
             // The nullable enum contract is used because the local is nullable; HasValue has
@@ -33,7 +33,7 @@ internal partial class GenAIJsonContext : Json.Serialization.JsonSerializerConte
             Json.JsonSerializer.Serialize(writer, propertyValue1, NullableActivityHandling);
         }
 
-        ff::TurnCoverage? propertyValue2 = value.TurnCoverage;
+        Types::TurnCoverage? propertyValue2 = value.TurnCoverage;
         if (propertyValue2.HasValue) {
             writer.WritePropertyName(PropName_turnCoverage);
             Json.JsonSerializer.Serialize(writer, propertyValue2, NullableTurnCoverage);
@@ -49,21 +49,21 @@ internal partial class GenAIJsonContext : Json.Serialization.JsonSerializerConte
         writer.WriteEndObject();
     }
 
-    /// <summary>Defines the JSON serialization contract for <see cref="ff::RecontextImageConfig"/>.</summary>
-    public Json.Serialization.Metadata.JsonTypeInfo<ff::RecontextImageConfig> RecontextImageConfig => _RecontextImageConfig ??= (Json.Serialization.Metadata.JsonTypeInfo<ff::RecontextImageConfig>)Options.GetTypeInfo(typeof(ff::RecontextImageConfig));
+    /// <summary>Defines the JSON serialization contract for <see cref="Types::RecontextImageConfig"/>.</summary>
+    public Json.Serialization.Metadata.JsonTypeInfo<Types::RecontextImageConfig> RecontextImageConfig => _RecontextImageConfig ??= (Json.Serialization.Metadata.JsonTypeInfo<Types::RecontextImageConfig>)Options.GetTypeInfo(typeof(Types::RecontextImageConfig));
 
-    private Json.Serialization.Metadata.JsonTypeInfo<ff::RecontextImageConfig> Create_RecontextImageConfig(Json.JsonSerializerOptions options) {
+    private Json.Serialization.Metadata.JsonTypeInfo<Types::RecontextImageConfig> Create_RecontextImageConfig(Json.JsonSerializerOptions options) {
         // A converter registered at runtime for this type takes precedence, and in that case the
         // object metadata below is never built.
-        if (!TryGetTypeInfoForRuntimeCustomConverter<ff::RecontextImageConfig>(options, out Json.Serialization.Metadata.JsonTypeInfo<ff::RecontextImageConfig>? jsonTypeInfo))
+        if (!TryGetTypeInfoForRuntimeCustomConverter<Types::RecontextImageConfig>(options, out Json.Serialization.Metadata.JsonTypeInfo<Types::RecontextImageConfig>? jsonTypeInfo))
         {
-            Json.Serialization.Metadata.JsonObjectInfoValues<ff::RecontextImageConfig> objectInfo = new()
+            Json.Serialization.Metadata.JsonObjectInfoValues<Types::RecontextImageConfig> objectInfo = new()
             {
-                ObjectCreator = static () => new ff::RecontextImageConfig(),
+                ObjectCreator = static () => new Types::RecontextImageConfig(),
                 ObjectWithParameterizedConstructorCreator = null,
                 PropertyMetadataInitializer = _ => RecontextImageConfigPropInit(options),
                 ConstructorParameterMetadataInitializer = null,
-                ConstructorAttributeProviderFactory = static () => typeof(ff::RecontextImageConfig).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [], null),
+                ConstructorAttributeProviderFactory = static () => typeof(Types::RecontextImageConfig).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [], null),
                 SerializeHandler = RecontextImageConfigSerializeHandler
             };
 
